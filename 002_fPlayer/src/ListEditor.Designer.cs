@@ -20,7 +20,8 @@ namespace fPlayer
 		{
 			if (openaudioDialog.ShowDialog() != DialogResult.OK)
 				return;
-			textBox1.Text += openaudioDialog.FileName + "\n";
+			foreach (string file in openaudioDialog.FileNames)
+				textBox1.Text += file + "\n";
 		}
 
 		private void button3_Click(object sender, EventArgs e)
@@ -118,10 +119,10 @@ namespace fPlayer
 			// 
 			// ListEditor
 			// 
-			AcceptButton = button2;
+			AcceptButton = button3;
 			AutoScaleDimensions = new SizeF(6f, 13f);
 			AutoScaleMode = AutoScaleMode.Font;
-			CancelButton = button3;
+			CancelButton = button2;
 			ClientSize = new Size(361, 210);
 			Controls.Add(button3);
 			Controls.Add(button2);
