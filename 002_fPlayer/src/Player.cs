@@ -231,6 +231,7 @@ namespace fPlayer
 			{
 				int leidas = origen.Read(buffer, offset, count);
 				int canales = WaveFormat.Channels;
+				int atras = retardo * WaveFormat.SampleRate / 1000 * canales;
 				for (int t = offset; t < offset + leidas; t += canales)
 				{
 					if (mezclando)
@@ -249,10 +250,7 @@ namespace fPlayer
 								muestra = filtros[banda, c].Transform(muestra);
 						historia[escritura] = muestra;
 						if (conEco)
-						{
-							int atras = retardo * WaveFormat.SampleRate / 1000 * canales;
 							muestra = seco * muestra + humedo * historia[(escritura - atras + historia.Length) % historia.Length];
-						}
 						buffer[t + c] = muestra;
 						escritura = (escritura + 1) % historia.Length;
 					}
