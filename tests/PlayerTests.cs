@@ -221,6 +221,7 @@ namespace fPlayer.Tests
 		public void RestablecerBringsAllBackToNeutral()
 		{
 			Player.Play(Tone(1.5, Sine(440)));
+			Thread.Sleep(400);
 			Click("máximoToolStripMenuItem");
 			Scroll("pitchval", 150);
 			Forms.Get<CheckBox>(window, "checkBox2").Checked = true;
