@@ -20,6 +20,8 @@ namespace fPlayer
 		{
 			if (openaudioDialog.ShowDialog() != DialogResult.OK)
 				return;
+			if (textBox1.Text.Length > 0 && !textBox1.Text.EndsWith("\n"))
+				textBox1.Text += "\n";
 			foreach (string file in openaudioDialog.FileNames)
 				textBox1.Text += file + "\n";
 		}
