@@ -1002,7 +1002,7 @@ namespace fPlayer
 		private void InitializeComponent()
 		{
 			this.components = new Container();
-			ComponentResourceManager componentResourceManager = new ComponentResourceManager(typeof(EqualizerSetup));
+			ComponentResourceManager resources = new ComponentResourceManager(typeof(EqualizerSetup));
 			this.trackBar0 = new TrackBar();
 			this.EqTxt0 = new Label();
 			this.label1 = new Label();
@@ -1337,8 +1337,7 @@ namespace fPlayer
 			this.checkBox1.Text = "Ecualizador activado";
 			this.checkBox1.UseVisualStyleBackColor = true;
 			this.checkBox1.CheckedChanged += new EventHandler(this.checkBox1_CheckedChanged);
-			ToolStripItemCollection items = this.contextMenuStrip1.Items;
-			ToolStripItem[] mainEntries = new ToolStripItem[]
+			this.contextMenuStrip1.Items.AddRange(new ToolStripItem[]
 			{
 				this.rockToolStripMenuItem,
 				this.technoToolStripMenuItem,
@@ -1349,8 +1348,7 @@ namespace fPlayer
 				this.toolStripMenuItem1,
 				this.efectopitufoToolStripMenuItem,
 				this.efectomonstruoToolStripMenuItem
-			};
-			items.AddRange(mainEntries);
+			});
 			this.contextMenuStrip1.Name = "contextMenuStrip1";
 			this.contextMenuStrip1.Size = new Size(170, 186);
 			this.rockToolStripMenuItem.Name = "rockToolStripMenuItem";
@@ -1369,16 +1367,14 @@ namespace fPlayer
 			this.realceVocalToolStripMenuItem.Size = new Size(169, 22);
 			this.realceVocalToolStripMenuItem.Text = "Realce vocal";
 			this.realceVocalToolStripMenuItem.Click += new EventHandler(this.realceVocalToolStripMenuItem_Click);
-			ToolStripItemCollection bassItems = this.realceDeBajosToolStripMenuItem.DropDownItems;
-			ToolStripItem[] bassEntries = new ToolStripItem[]
+			this.realceDeBajosToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[]
 			{
 				this.pocoToolStripMenuItem,
 				this.normalToolStripMenuItem,
 				this.pronunciadoToolStripMenuItem,
 				this.extremoToolStripMenuItem,
 				this.máximoToolStripMenuItem
-			};
-			bassItems.AddRange(bassEntries);
+			});
 			this.realceDeBajosToolStripMenuItem.Name = "realceDeBajosToolStripMenuItem";
 			this.realceDeBajosToolStripMenuItem.Size = new Size(169, 22);
 			this.realceDeBajosToolStripMenuItem.Text = "Realce de bajos";
@@ -1402,16 +1398,14 @@ namespace fPlayer
 			this.máximoToolStripMenuItem.Size = new Size(142, 22);
 			this.máximoToolStripMenuItem.Text = "Máximo";
 			this.máximoToolStripMenuItem.Click += new EventHandler(this.máximoToolStripMenuItem_Click);
-			ToolStripItemCollection trebleItems = this.realceDeAgudosToolStripMenuItem.DropDownItems;
-			ToolStripItem[] trebleEntries = new ToolStripItem[]
+			this.realceDeAgudosToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[]
 			{
 				this.ligeroToolStripMenuItem,
 				this.normalToolStripMenuItem1,
 				this.pronunciadoToolStripMenuItem1,
 				this.extremoToolStripMenuItem1,
 				this.máximoToolStripMenuItem1
-			};
-			trebleItems.AddRange(trebleEntries);
+			});
 			this.realceDeAgudosToolStripMenuItem.Name = "realceDeAgudosToolStripMenuItem";
 			this.realceDeAgudosToolStripMenuItem.Size = new Size(169, 22);
 			this.realceDeAgudosToolStripMenuItem.Text = "Realce de agudos";
@@ -1437,14 +1431,12 @@ namespace fPlayer
 			this.máximoToolStripMenuItem1.Click += new EventHandler(this.máximoToolStripMenuItem1_Click);
 			this.toolStripMenuItem1.Name = "toolStripMenuItem1";
 			this.toolStripMenuItem1.Size = new Size(166, 6);
-			ToolStripItemCollection highVoiceItems = this.efectopitufoToolStripMenuItem.DropDownItems;
-			ToolStripItem[] highVoiceEntries = new ToolStripItem[]
+			this.efectopitufoToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[]
 			{
 				this.ligeroToolStripMenuItem3,
 				this.normalToolStripMenuItem4,
 				this.pronunciadoToolStripMenuItem4
-			};
-			highVoiceItems.AddRange(highVoiceEntries);
+			});
 			this.efectopitufoToolStripMenuItem.Name = "efectopitufoToolStripMenuItem";
 			this.efectopitufoToolStripMenuItem.Size = new Size(169, 22);
 			this.efectopitufoToolStripMenuItem.Text = "Efecto \"pitufo\"";
@@ -1460,14 +1452,12 @@ namespace fPlayer
 			this.pronunciadoToolStripMenuItem4.Size = new Size(142, 22);
 			this.pronunciadoToolStripMenuItem4.Text = "Pronunciado";
 			this.pronunciadoToolStripMenuItem4.Click += new EventHandler(this.pronunciadoToolStripMenuItem4_Click);
-			ToolStripItemCollection lowVoiceItems = this.efectomonstruoToolStripMenuItem.DropDownItems;
-			ToolStripItem[] lowVoiceEntries = new ToolStripItem[]
+			this.efectomonstruoToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[]
 			{
 				this.ligeroToolStripMenuItem4,
 				this.normalToolStripMenuItem5,
 				this.pronunciadoToolStripMenuItem5
-			};
-			lowVoiceItems.AddRange(lowVoiceEntries);
+			});
 			this.efectomonstruoToolStripMenuItem.Name = "efectomonstruoToolStripMenuItem";
 			this.efectomonstruoToolStripMenuItem.Size = new Size(169, 22);
 			this.efectomonstruoToolStripMenuItem.Text = "Efecto \"monstruo\"";
@@ -1495,34 +1485,31 @@ namespace fPlayer
 			this.EchoDSP.Size = new Size(226, 89);
 			this.EchoDSP.TabIndex = 25;
 			this.EchoDSP.TabStop = false;
-			int[] incrementBits = new int[]
+			this.numericUpDown1.Increment = new decimal(new int[]
 			{
 				100,
 				0,
 				0,
 				0
-			};
-			this.numericUpDown1.Increment = new decimal(incrementBits);
+			});
 			this.numericUpDown1.Location = new Point(127, 54);
-			int[] maximumBits = new int[]
+			this.numericUpDown1.Maximum = new decimal(new int[]
 			{
 				10000,
 				0,
 				0,
 				0
-			};
-			this.numericUpDown1.Maximum = new decimal(maximumBits);
+			});
 			this.numericUpDown1.Name = "numericUpDown1";
 			this.numericUpDown1.Size = new Size(93, 20);
 			this.numericUpDown1.TabIndex = 6;
-			int[] valueBits = new int[]
+			this.numericUpDown1.Value = new decimal(new int[]
 			{
 				200,
 				0,
 				0,
 				0
-			};
-			this.numericUpDown1.Value = new decimal(valueBits);
+			});
 			this.numericUpDown1.ValueChanged += new EventHandler(this.numericUpDown1_ValueChanged);
 			this.label11.AutoSize = true;
 			this.label11.Location = new Point(11, 20);
@@ -1593,7 +1580,7 @@ namespace fPlayer
 			base.Controls.Add(this.EqTxt0);
 			base.Controls.Add(this.trackBar0);
 			this.FormBorderStyle = FormBorderStyle.FixedToolWindow;
-			base.Icon = (Icon)componentResourceManager.GetObject("$this.Icon");
+			base.Icon = (Icon)resources.GetObject("$this.Icon");
 			base.Name = "EqualizerSetup";
 			this.Text = "Ecualizador y procesador de efectos";
 			base.Load += new EventHandler(this.EqualizerSetup_Load);
