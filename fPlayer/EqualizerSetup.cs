@@ -49,8 +49,8 @@ namespace fPlayer
 		private CheckBox checkBox1;
 		private ContextMenuStrip contextMenuStrip1;
 		private ToolStripMenuItem rockToolStripMenuItem;
-		private ToolStripMenuItem technoToolStripMenuItem;
-		private ToolStripMenuItem clásicoToolStripMenuItem;
+		private ToolStripMenuItem acústicoToolStripMenuItem;
+		private ToolStripMenuItem profundoToolStripMenuItem;
 		private ToolStripMenuItem realceDeBajosToolStripMenuItem;
 		private ToolStripMenuItem pocoToolStripMenuItem;
 		private ToolStripMenuItem normalToolStripMenuItem;
@@ -822,10 +822,7 @@ namespace fPlayer
 				Player.SetEq(9, gain1);
 			}
 		}
-		/// <summary>
-		/// Wired to the menu entry shown as "Acústico".
-		/// </summary>
-		private void technoToolStripMenuItem_Click(object sender, EventArgs e)
+		private void acústicoToolStripMenuItem_Click(object sender, EventArgs e)
 		{
 			int gain1 = 13500;
 			int gain2 = 11500;
@@ -865,10 +862,9 @@ namespace fPlayer
 			}
 		}
 		/// <summary>
-		/// Wired to the menu entry shown as "Profundo". It boosts the low bands and cuts the high
-		/// ones, down to -17000 at band 9.
+		/// Boosts the low bands and cuts the high ones, down to -17000 at band 9.
 		/// </summary>
-		private void clásicoToolStripMenuItem_Click(object sender, EventArgs e)
+		private void profundoToolStripMenuItem_Click(object sender, EventArgs e)
 		{
 			int gain1 = 9000;
 			int gain2 = 8500;
@@ -1036,8 +1032,8 @@ namespace fPlayer
 			this.checkBox1 = new CheckBox();
 			this.contextMenuStrip1 = new ContextMenuStrip(this.components);
 			this.rockToolStripMenuItem = new ToolStripMenuItem();
-			this.technoToolStripMenuItem = new ToolStripMenuItem();
-			this.clásicoToolStripMenuItem = new ToolStripMenuItem();
+			this.acústicoToolStripMenuItem = new ToolStripMenuItem();
+			this.profundoToolStripMenuItem = new ToolStripMenuItem();
 			this.realceVocalToolStripMenuItem = new ToolStripMenuItem();
 			this.realceDeBajosToolStripMenuItem = new ToolStripMenuItem();
 			this.pocoToolStripMenuItem = new ToolStripMenuItem();
@@ -1340,8 +1336,8 @@ namespace fPlayer
 			this.contextMenuStrip1.Items.AddRange(new ToolStripItem[]
 			{
 				this.rockToolStripMenuItem,
-				this.technoToolStripMenuItem,
-				this.clásicoToolStripMenuItem,
+				this.acústicoToolStripMenuItem,
+				this.profundoToolStripMenuItem,
 				this.realceVocalToolStripMenuItem,
 				this.realceDeBajosToolStripMenuItem,
 				this.realceDeAgudosToolStripMenuItem,
@@ -1355,14 +1351,14 @@ namespace fPlayer
 			this.rockToolStripMenuItem.Size = new Size(169, 22);
 			this.rockToolStripMenuItem.Text = "Rock";
 			this.rockToolStripMenuItem.Click += new EventHandler(this.rockToolStripMenuItem_Click);
-			this.technoToolStripMenuItem.Name = "technoToolStripMenuItem";
-			this.technoToolStripMenuItem.Size = new Size(169, 22);
-			this.technoToolStripMenuItem.Text = "Acústico";
-			this.technoToolStripMenuItem.Click += new EventHandler(this.technoToolStripMenuItem_Click);
-			this.clásicoToolStripMenuItem.Name = "clásicoToolStripMenuItem";
-			this.clásicoToolStripMenuItem.Size = new Size(169, 22);
-			this.clásicoToolStripMenuItem.Text = "Profundo";
-			this.clásicoToolStripMenuItem.Click += new EventHandler(this.clásicoToolStripMenuItem_Click);
+			this.acústicoToolStripMenuItem.Name = "acústicoToolStripMenuItem";
+			this.acústicoToolStripMenuItem.Size = new Size(169, 22);
+			this.acústicoToolStripMenuItem.Text = "Acústico";
+			this.acústicoToolStripMenuItem.Click += new EventHandler(this.acústicoToolStripMenuItem_Click);
+			this.profundoToolStripMenuItem.Name = "profundoToolStripMenuItem";
+			this.profundoToolStripMenuItem.Size = new Size(169, 22);
+			this.profundoToolStripMenuItem.Text = "Profundo";
+			this.profundoToolStripMenuItem.Click += new EventHandler(this.profundoToolStripMenuItem_Click);
 			this.realceVocalToolStripMenuItem.Name = "realceVocalToolStripMenuItem";
 			this.realceVocalToolStripMenuItem.Size = new Size(169, 22);
 			this.realceVocalToolStripMenuItem.Text = "Realce vocal";
